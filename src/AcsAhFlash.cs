@@ -1,0 +1,65 @@
+using BelneLia.Adb.Interfaces;
+
+namespace BelneLia.Adb.Acs
+{
+	/// <summary>
+	/// ACS class used to access contents of an AspenHysys flash / vessel
+	/// </summary>
+	public class AcsAhFlash : AcsFlash
+	{
+		/// <summary>
+		/// ACS class used to access contents of an AspenHysys flash / vessel
+		/// </summary>
+		public AcsAhFlash()
+		{
+			// No record is attached, so Record must be set before any access.
+			InitializeArrays();
+		}
+
+		/// <summary>
+		/// ACS class used to access contents of an AspenHysys flash / vessel
+		/// </summary>
+		/// <param name="record">underlying ADB record</param>
+		public AcsAhFlash(IAdbRecord record)
+		{
+			// Record is set before the arrays so that they bind to the attached record.
+			Record = record;
+			InitializeArrays();
+		}
+
+		/// <summary>
+		/// ACS class used to access contents of an AspenHysys flash / vessel
+		/// </summary>
+		/// <param name="top">underlying ADB Top</param>
+		public AcsAhFlash(IAdbTop top)
+		{
+			Top = top;
+			// The record is created with this subclass's myGuid, not AcsFlash's.
+			Record = top.CreateRecord(myGuid);
+			InitializeArrays();
+		}
+
+		/// <summary>
+		/// GUID defining this model within Aspen Properties
+		/// </summary>
+		public override string ClassGuid
+		{
+			// This returns the hiding myGuid, which tells this class apart from AcsFlash.
+			get { return myGuid; }
+		}
+
+		/// <summary>
+		/// initializes all arrays, collections and references
+		/// </summary>
+		protected void InitializeArrays()
+		{
+			// This method hides the parent one, so the parent setup runs only through this call.
+			base.InitializeArrays();
+		}
+
+		/// <summary>
+		/// GUID defining this model within Aspen Properties
+		/// </summary>
+		public new static string myGuid = "C3D16BD4-2563-4326-BFAE-FC3FE42325AF";
+	}
+}

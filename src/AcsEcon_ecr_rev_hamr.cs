@@ -1,0 +1,149 @@
+using System;
+using BelneLia.Adb.Interfaces;
+
+namespace BelneLia.Adb.Acs {
+    /// <summary>
+    /// Typed view over one project record of the rev_hamr crusher class. It reads and writes
+    /// material, flowrate and driver power, each under its own identifier.
+    /// </summary>
+    public class AcsEcon_ecr_rev_hamr : AcsProjectEquipment
+    {
+        /// <summary>
+        /// Public Empty Constructor
+        /// </summary>
+        public AcsEcon_ecr_rev_hamr()
+        {
+        // This constructor assigns no Record. Every property dereferences Record, so Record must
+        // be set before any property is used.
+        InitializeArrays();
+        }
+
+        /// <summary>
+        /// Public Constructor for an BelneLia.Adb.Interfaces.IAdbRecord
+        /// </summary>
+        /// <param name="record"></param>
+        public AcsEcon_ecr_rev_hamr(IAdbRecord record)
+        {
+            // Record is assigned before InitializeArrays runs, so the initialization already has
+            // the wrapped record.
+            Record = record;
+            InitializeArrays();
+        }
+
+        /// <summary>
+        /// Public Constructor for an BelneLia.Adb.Interfaces.IAdbTop
+        /// </summary>
+        /// <param name="top"></param>
+        public AcsEcon_ecr_rev_hamr(IAdbTop top)
+        {
+            Top = top;
+            // A new record of this class is created under myGuid. The static field is initialized
+            // before any instance constructor runs.
+            Record = top.CreateRecord(myGuid);
+            InitializeArrays();
+        }
+
+        /// <summary>
+        /// Class Guid
+        /// </summary>
+        public static string myGuid = "0CE25578-7B5D-4E6C-AC80-6014F34F6CB0";
+
+        /// <summary>
+        /// Class Guid
+        /// </summary>
+        override public string ClassGuid
+        {
+           // Returns the same static identifier that the top-level constructor uses to create the
+           // record.
+           get { return myGuid; }
+        }
+
+        /// <summary>
+        /// Initializes this class instance and its arrays.
+        /// </summary>
+        protected void InitializeArrays()
+        {
+            // The base initialization still has to run. This class adds no arrays of its own.
+            base.InitializeArrays();
+
+        }
+
+        #region Scalar Arguments  
+        /// <summary>
+        /// Guid - Material
+        /// </summary>
+        protected static string MaterialGuid = "7667da54-c8fe-45eb-8f77-a96c90491e7b";
+
+        /// <summary>
+        /// Sets the Material
+        /// </summary>
+        public string Material
+        {
+            get
+            {
+                string unused;
+                var scalardata = Record.ScalarValue(MaterialGuid, out unused);
+                // A null stored value gives null. A stored object that is not a string makes the
+                // cast throw InvalidCastException.
+                return (string)scalardata;
+            }
+            set
+            {
+                Record.SetScalarValue(MaterialGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Guid - Crusher Flowrate
+        /// </summary>
+        protected static string CrusherFlowrateGuid = "918f67b2-891a-42c0-b5cb-47b0ebaf077f";
+
+        /// <summary>
+        /// Sets the Crusher Flowrate
+        /// </summary>
+        public double? CrusherFlowrate
+        {
+            get
+            {
+                string unused;
+                var scalardata = Record.ScalarValue(CrusherFlowrateGuid, out unused);
+                // Unboxing into double? only succeeds for a boxed double or null. A boxed int, for
+                // example, throws.
+                return (double?)scalardata;
+            }
+            set
+            {
+                // The nullable value is passed as is, so null reaches the record unchanged.
+                Record.SetScalarValue(CrusherFlowrateGuid, value);
+            }
+        }
+
+        /// <summary>
+        /// Guid - Driver Power
+        /// </summary>
+        protected static string DriverPowerGuid = "50a82fcc-1839-4e04-871b-f1f0c4ae5dbd";
+
+        /// <summary>
+        /// Sets the Driver Power
+        /// </summary>
+        public double? DriverPower
+        {
+            get
+            {
+                string unused;
+                var scalardata = Record.ScalarValue(DriverPowerGuid, out unused);
+                // Needs a boxed double or null. A boxed value of any other numeric type throws on
+                // unboxing.
+                return (double?)scalardata;
+            }
+            set
+            {
+                Record.SetScalarValue(DriverPowerGuid, value);
+            }
+        }
+
+        #endregion
+        #region Named Objects    
+        #endregion
+    }
+}
