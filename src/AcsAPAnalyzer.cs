@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Utilities;
 
 namespace BelneLia.Adb.Acs
 {

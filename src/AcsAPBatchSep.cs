@@ -1,7 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Interfaces.KnowAPI;
-using BelneLia.Adb.Interfaces.Exceptions.KnowAPI;
 using BelneLia.Adb.Acs;
 
 namespace BelneLia.Adb.Acs

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Utilities;
 
 namespace BelneLia.Adb.Acs
 {

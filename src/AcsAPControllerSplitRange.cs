@@ -1,7 +1,6 @@
 using System;
 
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Utilities;
 
 namespace BelneLia.Adb.Acs
 {

@@ -1,4 +1,3 @@
-using BelneLia.Adb.Common;
 using BelneLia.Adb.Interfaces;
 
 namespace BelneLia.Adb.Acs

@@ -2,15 +2,8 @@ namespace BelneLia.Adb.Acs
 {
     using System.Drawing.Design;
     using System.Data.SqlTypes;
-    using BelneLia.Adb.Common;
-    using BelneLia.Adb.Common.Serialization;
-    using BelneLia.Adb.Common.Logging;
-    using BelneLia.Adb.Common.Resources;
     using BelneLia.Adb.Interfaces;
-    using BelneLia.Adb.Interfaces.Enums;
     using BelneLia.Adb.Interfaces.Exceptions;
-    using BelneLia.Adb.Interfaces.Logging;
-    using BelneLia.Adb.Interfaces.Resources;
     
     /// <summary>
     /// Flowsheet annotation holding its own text identifier, references to its parent flowsheet and

@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.AdbApplication;
 #pragma warning disable 1591
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.AdbApplication;
 #pragma warning disable 1591
 
 

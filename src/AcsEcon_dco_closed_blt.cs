@@ -1,4 +1,3 @@
-using ADODB;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;
 

@@ -1,6 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Runtime;
 
 namespace BelneLia.Adb.Acs
 {

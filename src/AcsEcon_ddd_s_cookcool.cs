@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Utilities;
 namespace BelneLia.Adb.Acs {
 	/// <summary>
 	/// Wraps one cooker/cooler record. It follows the same pass-through read and write pattern as

@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Utilities;
 namespace BelneLia.Adb.Acs {
 	/// <summary>
 	/// Wraps one tower record with a bottom section and a top section, each with its own field

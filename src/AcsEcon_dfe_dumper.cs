@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Utilities;
 namespace BelneLia.Adb.Acs {
 	/// <summary>
 	/// Wraps one container dumper record. Apart from DumpHeight, every field is a string, so lift,

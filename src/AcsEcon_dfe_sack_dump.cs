@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Utilities;
 namespace BelneLia.Adb.Acs {
 	/// <summary>
 	/// Wraps one sack dump station record with a sack size and three text settings.

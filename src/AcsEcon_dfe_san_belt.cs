@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Utilities;
 namespace BelneLia.Adb.Acs {
 	/// <summary>
 	/// Wraps one sanitary belt feeder record with flow rate, width and enclosure type.

@@ -2,7 +2,6 @@ using System;
 
 using BelneLia.Adb;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Acs;
 
 namespace BelneLia.Adb.Acs
 {

@@ -53,7 +53,7 @@ namespace BelneLia.Adb.Acs
         /// <summary>
         /// Initializes ADB element arrays
         /// </summary>
-        protected override void InitializeArrays()
+        protected new void InitializeArrays()
         {
             base.InitializeArrays();
         }

@@ -1,5 +1,4 @@
 using System;
-using BelneLia.ACS.Services;
 using BelneLia.Adb.Interfaces;
 namespace BelneLia.Adb.Acs
 { 

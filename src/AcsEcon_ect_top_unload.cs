@@ -59,7 +59,7 @@ namespace BelneLia.Adb.Acs
         /// <summary>
         /// Initializes ADB element arrays
         /// </summary>
-        protected override void InitializeArrays()
+        protected new void InitializeArrays()
         {
             // Adds no arrays of its own. Every attribute here is a scalar read by identifier.
             base.InitializeArrays();

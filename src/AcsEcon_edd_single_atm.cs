@@ -54,7 +54,7 @@ namespace BelneLia.Adb.Acs
         /// <summary>
         /// Initializes ADB element arrays
         /// </summary>
-        protected override void InitializeArrays()
+        protected new void InitializeArrays()
         {
             base.InitializeArrays();
         }

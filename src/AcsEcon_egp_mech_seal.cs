@@ -1,5 +1,4 @@
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Exceptions;
 
 namespace BelneLia.Adb.Acs
 {

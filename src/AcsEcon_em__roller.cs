@@ -1,6 +1,5 @@
 using BelneLia.Adb.Acs;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Cache;
 
 namespace BelneLia.Adb.Acs
 {

@@ -2,7 +2,6 @@ using System;
 using BelneLia;
 using BelneLia.Adb;
 using BelneLia.Adb.Acs;
-using BelneLia.Adb.Data;
 using BelneLia.Adb.Interfaces;
 
 namespace BelneLia.Adb.Acs

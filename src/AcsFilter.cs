@@ -3,8 +3,6 @@ namespace BelneLia.Adb.Acs
     using System.Linq;
 
     using BelneLia.Adb;
-    using BelneLia.Adb.Units;
-    using BelneLia.Adb.Interactions;
     using BelneLia.Adb.Interfaces;
 
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using AdfCore.Base;
-using BelneLia.Adb.Base;
 
 namespace BelneLia.Adb.Acs
 {

@@ -3,15 +3,8 @@ namespace BelneLia.Adb.Acs
     using System;
     using System.Drawing.Design;
     using System.Data.SqlTypes;
-    using BelneLia.Adb.Common;
-    using BelneLia.Adb.Common.Serialization;
-    using BelneLia.Adb.Common.Logging;
-    using BelneLia.Adb.Common.Resources;
     using BelneLia.Adb.Interfaces;
-    using BelneLia.Adb.Interfaces.Enums;
     using BelneLia.Adb.Interfaces.Exceptions;
-    using BelneLia.Adb.Interfaces.Logging;
-    using BelneLia.Adb.Interfaces.Resources;
     
     
     /// <summary>

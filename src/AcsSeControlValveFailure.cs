@@ -1,6 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Acs.SharedInfrastructure;
 namespace BelneLia.Adb.Acs {
   /// <summary>
   /// Stored control valve failure scenario. It uses the same keyed-record pattern as the other

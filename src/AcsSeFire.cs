@@ -1,6 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Acs.SharedInfrastructure;
 namespace BelneLia.Adb.Acs {
   /// <summary>
   /// Stored fire exposure scenario. Besides its scalars, it holds a list of exposed vessels.

@@ -1,6 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.ABE.AdsCore;
 
 namespace BelneLia.Adb.Acs
 {

@@ -1,6 +1,5 @@
 using System;
 using BelneLia.Adb.Interfaces;
-using BelneLia.Adb.Acs.SharedInfrastructure;
 namespace BelneLia.Adb.Acs {
   /// <summary>
   /// Stored tube rupture relief scenario. Every value lives in the keyed record, not in fields, so

@@ -1,5 +1,4 @@
 using System;
-using BelneLia.Adb.Interfaces.AcsPropertyExtension;
 
 namespace BelneLia.Adb.Acs {
 #region AcsFluidBed

@@ -2,8 +2,6 @@ namespace BelneLia.Adb.Acs
 {
 	using System;
 	using BelneLia.Adb.Interfaces;
-	using BelneLia.Adb.Generics;
-	using BelneLia.Adb.BaseClasses;
 
 	/// <summary>
 	/// Typed view over one record; every property reads or writes the record directly, with no

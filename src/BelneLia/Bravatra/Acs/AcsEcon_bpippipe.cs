@@ -1,12 +1,7 @@
 using System.Windows;
-using BelneLia.Bravatra.Acs;
-using BelneLia.Bravatra.FileHandler;
-using BelneLia.Bravatra.Loggedin;
-using System.Windows.Controls;
-using BelneLia.Bravatra.Turn;
-using BelneLia.Bravatra.Document;
+using BelneLia.Adb.Acs;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Typed view over one estimate record for a pipe item. Each property is a thin wrapper: the
@@ -26,7 +21,7 @@ namespace BelneLia.Bravatra.Acs
             InitializeArrays();
         }
 
-        public AcsEcon_bpippipe(BelneLia.Bravatra.Interfaces.IBravatraRecord record)
+        public AcsEcon_bpippipe(BelneLia.Adb.Interfaces.IAdbRecord record)
         {
             // The record is adopted as given and not checked. Passing null defers the failure to
             // the first property access.
@@ -34,7 +29,7 @@ namespace BelneLia.Bravatra.Acs
             InitializeArrays();
         }
 
-        public AcsEcon_bpippipe(BelneLia.Bravatra.Interfaces.IBravatraTop top)
+        public AcsEcon_bpippipe(BelneLia.Adb.Interfaces.IAdbTop top)
         {
             // Passing a null top throws here, on the CreateRecord call that follows.
             Top = top;

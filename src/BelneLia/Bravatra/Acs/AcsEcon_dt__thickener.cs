@@ -1,7 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Typed view over one thickener record. Properties map one-to-one to the field identifiers
@@ -20,7 +20,7 @@ namespace BelneLia.Bravatra.Acs
         /// <summary>
         /// Wraps the given record as-is. Its equipment class is not verified against myGuid.
         /// </summary>
-        public AcsEcon_dt__thickener(IBravatraRecord record)
+        public AcsEcon_dt__thickener(IAdbRecord record)
         {
             this.Record = record;
             InitializeArrays();
@@ -29,7 +29,7 @@ namespace BelneLia.Bravatra.Acs
         /// <summary>
         /// Sets Top first, then creates a record of this class in it.
         /// </summary>
-        public AcsEcon_dt__thickener(IBravatraTop top)
+        public AcsEcon_dt__thickener(IAdbTop top)
         {
             this.Top = top;
             this.Record = top.CreateRecord(myGuid);

@@ -1,7 +1,6 @@
-using BelneLia.Bravatra.Interfaces;
-using BelneLia.Bravatra.Values;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
 	/// <summary>
 	/// Typed view of one packed-tower record. Each property reads and writes a single scalar, keyed
@@ -60,7 +59,7 @@ namespace BelneLia.Bravatra.Acs
         /// <summary>
         /// Wraps an existing record without checking that it was created with myGuid.
         /// </summary>
-        public AcsEcon_dtw_packed(IBravatraRecord record)
+        public AcsEcon_dtw_packed(IAdbRecord record)
 		{
 			Record = record;
 			InitializeArrays();
@@ -70,7 +69,7 @@ namespace BelneLia.Bravatra.Acs
         /// Top is assigned before CreateRecord so the object is fully attached before arrays are
         /// set up. The new record gets myGuid as its type key, matching ClassGuid.
         /// </summary>
-        public AcsEcon_dtw_packed(IBravatraTop top)
+        public AcsEcon_dtw_packed(IAdbTop top)
 		{
 			Top = top;
 			Record = top.CreateRecord(myGuid);

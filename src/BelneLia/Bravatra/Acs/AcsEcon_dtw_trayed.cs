@@ -1,7 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Typed view over one trayed-tower record. Each property reads or writes one field of Record,
@@ -23,7 +23,7 @@ namespace BelneLia.Bravatra.Acs
         /// myGuid, so a record of another equipment type is accepted and only fails, or reads
         /// nothing useful, when a property is used.
         /// </summary>
-        public AcsEcon_dtw_trayed(IBravatraRecord record)
+        public AcsEcon_dtw_trayed(IAdbRecord record)
         {
             this.Record = record;
             InitializeArrays();
@@ -33,7 +33,7 @@ namespace BelneLia.Bravatra.Acs
         /// Creates a new record of this equipment type in the given top. Top is set before
         /// CreateRecord is called, so base members that read Top already see it.
         /// </summary>
-        public AcsEcon_dtw_trayed(IBravatraTop top)
+        public AcsEcon_dtw_trayed(IAdbTop top)
         {
             this.Top = top;
             this.Record = top.CreateRecord(myGuid);

@@ -1,7 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Typed view over one thermal-swing adsorber record. Each property maps to one field
@@ -21,7 +21,7 @@ namespace BelneLia.Bravatra.Acs
         /// <summary>
         /// Accepts any record without checking its class identifier against myGuid.
         /// </summary>
-        public AcsEcon_dtw_ts_adsorb(IBravatraRecord record)
+        public AcsEcon_dtw_ts_adsorb(IAdbRecord record)
         {
             this.Record = record;
             InitializeArrays();
@@ -31,7 +31,7 @@ namespace BelneLia.Bravatra.Acs
         /// Top is assigned before CreateRecord runs, so the new record is created in this top with
         /// this class identifier.
         /// </summary>
-        public AcsEcon_dtw_ts_adsorb(IBravatraTop top)
+        public AcsEcon_dtw_ts_adsorb(IAdbTop top)
         {
             this.Top = top;
             this.Record = top.CreateRecord(myGuid);

@@ -1,7 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Typed view over one bar-screen record, with five fields keyed by the identifiers at the
@@ -20,7 +20,7 @@ namespace BelneLia.Bravatra.Acs
         /// <summary>
         /// The record is accepted without checking its class against myGuid.
         /// </summary>
-        public AcsEcon_dvs_bar(IBravatraRecord record)
+        public AcsEcon_dvs_bar(IAdbRecord record)
         {
             this.Record = record;
             InitializeArrays();
@@ -29,7 +29,7 @@ namespace BelneLia.Bravatra.Acs
         /// <summary>
         /// Top is set before CreateRecord creates the record with this class identifier.
         /// </summary>
-        public AcsEcon_dvs_bar(IBravatraTop top)
+        public AcsEcon_dvs_bar(IAdbTop top)
         {
             this.Top = top;
             this.Record = top.CreateRecord(myGuid);

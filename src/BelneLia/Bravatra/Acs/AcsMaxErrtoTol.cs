@@ -1,4 +1,4 @@
-namespace BelneLia.Bravatra.Acs {
+namespace BelneLia.Adb.Acs {
 
     /// <summary>
     /// One entry in a convergence error history: the error value and which variable, stream,
@@ -10,12 +10,12 @@ namespace BelneLia.Bravatra.Acs {
             InitializeArrays();
         }
 
-        public AcsMaxErrtoTol(BelneLia.Bravatra.Interfaces.IBravatraRecord record) {
+        public AcsMaxErrtoTol(BelneLia.Adb.Interfaces.IAdbRecord record) {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsMaxErrtoTol(BelneLia.Bravatra.Interfaces.IBravatraTop top) {
+        public AcsMaxErrtoTol(BelneLia.Adb.Interfaces.IAdbTop top) {
             Top = top;
             Record = top.CreateRecord(myGuid);
             InitializeArrays();

@@ -1,4 +1,4 @@
-namespace BelneLia.Bravatra.Acs {
+namespace BelneLia.Adb.Acs {
 
     /// <summary>
     /// Convergence history as entries keyed by int; the meaning of each key is set by whoever fills
@@ -10,12 +10,12 @@ namespace BelneLia.Bravatra.Acs {
             InitializeArrays();
         }
 
-        public AcsMaxErrtoTolArray(BelneLia.Bravatra.Interfaces.IBravatraRecord record) {
+        public AcsMaxErrtoTolArray(BelneLia.Adb.Interfaces.IAdbRecord record) {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsMaxErrtoTolArray(BelneLia.Bravatra.Interfaces.IBravatraTop top) {
+        public AcsMaxErrtoTolArray(BelneLia.Adb.Interfaces.IAdbTop top) {
             Top = top;
             Record = top.CreateRecord(myGuid);
             InitializeArrays();

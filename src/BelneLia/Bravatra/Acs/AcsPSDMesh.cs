@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// Typed view over one model record; every property reads or writes a scalar in that record keyed
@@ -34,7 +34,7 @@ public class AcsPSDMesh : AcsBase
 	/// Wraps an existing record; no new record is created, so all writes go to the record passed
 	/// in.
 	/// </summary>
-	public AcsPSDMesh(IBravatraRecord record): base()
+	public AcsPSDMesh(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
@@ -44,7 +44,7 @@ public class AcsPSDMesh : AcsBase
 	/// Creates a fresh record of this class in the given top and keeps the top for building related
 	/// wrappers.
 	/// </summary>
-	public AcsPSDMesh(IBravatraTop	top): base()
+	public AcsPSDMesh(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -177,4 +177,4 @@ public class AcsPSDMesh : AcsBase
 	}
 
 } // public class AcsPSDMesh : AcsBase
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// One size interval of a mesh, holding its lower and upper limits as optional numbers.
@@ -17,13 +17,13 @@ public class AcsPSDMeshInterval : AcsBase
 		InitializeArrays();
 	}
 
-	public AcsPSDMeshInterval(IBravatraRecord record): base()
+	public AcsPSDMeshInterval(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
 	}
 
-	public AcsPSDMeshInterval(IBravatraTop	top): base()
+	public AcsPSDMeshInterval(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -74,4 +74,4 @@ public class AcsPSDMeshInterval : AcsBase
 	}
 
 } // public class AcsPSDMeshInterval : AcsBase
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// Results for one packed section: identity, stage range, sizing, capacity, pressure-drop and
@@ -60,13 +60,13 @@ public class AcsPackSectionResultData : AcsBase
 		InitializeArrays();
 	}
 
-	public AcsPackSectionResultData(IBravatraRecord record): base()
+	public AcsPackSectionResultData(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
 	}
 
-	public AcsPackSectionResultData(IBravatraTop	top): base()
+	public AcsPackSectionResultData(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -559,4 +559,4 @@ public class AcsPackSectionResultData : AcsBase
 	}
 
 } // public class AcsPackSectionResultData : AcsBase
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

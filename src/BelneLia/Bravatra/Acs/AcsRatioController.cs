@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// Block type that adds no fields of its own; it exists so records of this class get their own
@@ -16,13 +16,13 @@ public class AcsRatioController : AcsUoBlock
 		InitializeArrays();
 	}
 
-	public AcsRatioController(IBravatraRecord record): base()
+	public AcsRatioController(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
 	}
 
-	public AcsRatioController(IBravatraTop	top): base()
+	public AcsRatioController(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -43,4 +43,4 @@ public class AcsRatioController : AcsUoBlock
 	}
 
 } // public class AcsRatioController : AcsUoBlock
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// Reaction record exposing only its type string beyond what the base class provides.
@@ -16,13 +16,13 @@ public class AcsReaction : AcsBase
 		InitializeArrays();
 	}
 
-	public AcsReaction(IBravatraRecord record): base()
+	public AcsReaction(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
 	}
 
-	public AcsReaction(IBravatraTop	top): base()
+	public AcsReaction(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -59,4 +59,4 @@ public class AcsReaction : AcsBase
 	}
 
 } // public class AcsReaction : AcsBase
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// Reaction set record with no fields of its own beyond the base class and its class identifier.
@@ -15,13 +15,13 @@ public class AcsReactionSet : AcsBase
 		InitializeArrays();
 	}
 
-	public AcsReactionSet(IBravatraRecord record): base()
+	public AcsReactionSet(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
 	}
 
-	public AcsReactionSet(IBravatraTop	top): base()
+	public AcsReactionSet(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -42,4 +42,4 @@ public class AcsReactionSet : AcsBase
 	}
 
 } // public class AcsReactionSet : AcsBase
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

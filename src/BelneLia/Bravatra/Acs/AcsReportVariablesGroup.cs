@@ -1,4 +1,4 @@
-namespace BelneLia.Bravatra.Acs {
+namespace BelneLia.Adb.Acs {
 
     /// <summary>
     /// Groups report variable profiles under string keys, with one array for iteration profiles and
@@ -10,12 +10,12 @@ namespace BelneLia.Bravatra.Acs {
             InitializeArrays();
         }
 
-        public AcsReportVariablesGroup(BelneLia.Bravatra.Interfaces.IBravatraRecord record) {
+        public AcsReportVariablesGroup(BelneLia.Adb.Interfaces.IAdbRecord record) {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsReportVariablesGroup(BelneLia.Bravatra.Interfaces.IBravatraTop top) {
+        public AcsReportVariablesGroup(BelneLia.Adb.Interfaces.IAdbTop top) {
             Top = top;
             Record = top.CreateRecord(myGuid);
             InitializeArrays();

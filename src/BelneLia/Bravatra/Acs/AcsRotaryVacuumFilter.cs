@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// Block type that adds no fields of its own; its class identifier is what sets it apart.
@@ -15,13 +15,13 @@ public class AcsRotaryVacuumFilter : AcsUoBlock
 		InitializeArrays();
 	}
 
-	public AcsRotaryVacuumFilter(IBravatraRecord record): base()
+	public AcsRotaryVacuumFilter(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
 	}
 
-	public AcsRotaryVacuumFilter(IBravatraTop	top): base()
+	public AcsRotaryVacuumFilter(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -42,4 +42,4 @@ public class AcsRotaryVacuumFilter : AcsUoBlock
 	}
 
 } // public class AcsRotaryVacuumFilter : AcsUoBlock
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// Path made of an ordered list of coordinate records, kept under the points identifier.
@@ -17,13 +17,13 @@ public class AcsRoute : AcsBase
 		InitializeArrays();
 	}
 
-	public AcsRoute(IBravatraRecord record): base()
+	public AcsRoute(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
 	}
 
-	public AcsRoute(IBravatraTop	top): base()
+	public AcsRoute(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -45,4 +45,4 @@ public class AcsRoute : AcsBase
 	}
 
 } // public class AcsRoute : AcsBase
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

@@ -1,6 +1,6 @@
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Summary description for AcsSULSIMExtension.
@@ -14,14 +14,14 @@ namespace BelneLia.Bravatra.Acs
         }
 	
         // -------------------------------------------------------------------
-        public AcsSULSIMExtension(IBravatraRecord @record)
+        public AcsSULSIMExtension(IAdbRecord @record)
         {
             Record = @record;
             InitializeArrays();
         }
 	
         // -------------------------------------------------------------------
-        public AcsSULSIMExtension(IBravatraTop top)
+        public AcsSULSIMExtension(IAdbTop top)
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

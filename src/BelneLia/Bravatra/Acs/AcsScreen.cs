@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// Screen block with efficiency results and a list of decks.
@@ -25,13 +25,13 @@ public class AcsScreen : AcsUoBlock
 		InitializeArrays();
 	}
 
-	public AcsScreen(IBravatraRecord record): base()
+	public AcsScreen(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
 	}
 
-	public AcsScreen(IBravatraTop	top): base()
+	public AcsScreen(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -122,4 +122,4 @@ public class AcsScreen : AcsUoBlock
 	}
 
 } // public class AcsScreen : AcsUoBlock
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

@@ -1,6 +1,6 @@
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
 /// <summary>
 /// One screen deck holding its opening, cut size and sharpness as optional numbers.
@@ -18,13 +18,13 @@ public class AcsScreenDeck : AcsBase
 		InitializeArrays();
 	}
 
-	public AcsScreenDeck(IBravatraRecord record): base()
+	public AcsScreenDeck(IAdbRecord record): base()
 	{
 	    this.Record = record;
 		InitializeArrays();
 	}
 
-	public AcsScreenDeck(IBravatraTop	top): base()
+	public AcsScreenDeck(IAdbTop	top): base()
 	{
 	    this.Top = top;
 		this.Record = top.CreateRecord(myGuid);
@@ -88,4 +88,4 @@ public class AcsScreenDeck : AcsBase
 	}
 
 } // public class AcsScreenDeck : AcsBase
-} // namespace BelneLia.Bravatra.Acs
+} // namespace BelneLia.Adb.Acs

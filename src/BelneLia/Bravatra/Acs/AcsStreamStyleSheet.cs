@@ -1,7 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Summary description for AcsStreamStyleSheet.
@@ -20,14 +20,14 @@ namespace BelneLia.Bravatra.Acs
         }
 	
         // -------------------------------------------------------------------
-        public AcsStreamStyleSheet(IBravatraRecord @record)
+        public AcsStreamStyleSheet(IAdbRecord @record)
         {
             Record = @record;
             InitializeArrays();
         }
 	
         // -------------------------------------------------------------------
-        public AcsStreamStyleSheet(IBravatraTop top)
+        public AcsStreamStyleSheet(IAdbTop top)
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

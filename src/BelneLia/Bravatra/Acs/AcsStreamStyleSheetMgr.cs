@@ -1,7 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
 	/// <summary>
 	/// Summary description for AcsStreamStyleSheetMgr.
@@ -21,14 +21,14 @@ namespace BelneLia.Bravatra.Acs
 		}
 		
 		// -------------------------------------------------------------------
-		public AcsStreamStyleSheetMgr (IBravatraRecord record)
+		public AcsStreamStyleSheetMgr (IAdbRecord record)
 		{
 			this.Record = record;
 			InitializeArrays();
 		}
 		
 		// -------------------------------------------------------------------
-		public AcsStreamStyleSheetMgr (IBravatraTop top)
+		public AcsStreamStyleSheetMgr (IAdbTop top)
 		{
 			this.Top = top;
 			this.Record = top.CreateRecord(myGuid);
@@ -74,13 +74,13 @@ namespace BelneLia.Bravatra.Acs
 		// --------------------------------------------------------------------
 		public AcsStreamStyleSheet FindStyleSheetByTag(string lTagId)
 		{
-			return new AcsStreamStyleSheet() { Top = this.Top, Record = (IBravatraRecord)this.Record.Execute("f14585be-aaf0-4441-ab80-714f109803ce", new object[] { lTagId }) };
+			return new AcsStreamStyleSheet() { Top = this.Top, Record = (IAdbRecord)this.Record.Execute("f14585be-aaf0-4441-ab80-714f109803ce", new object[] { lTagId }) };
 		}
 		
 		// --------------------------------------------------------------------
 		public AcsStreamStyleSheet FindStyleSheetByIndex(int index)
 		{
-			return new AcsStreamStyleSheet() { Top = this.Top, Record = (IBravatraRecord)this.Record.Execute("8fa41330-b746-485c-a61d-fcab8a42ca4d", new object[] { index }) };
+			return new AcsStreamStyleSheet() { Top = this.Top, Record = (IAdbRecord)this.Record.Execute("8fa41330-b746-485c-a61d-fcab8a42ca4d", new object[] { index }) };
 		}
 		
 		// --------------------------------------------------------------------

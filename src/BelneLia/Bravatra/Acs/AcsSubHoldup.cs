@@ -1,7 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Summary description for AcsSubHoldup.
@@ -90,14 +90,14 @@ namespace BelneLia.Bravatra.Acs
         }
 	
         // -------------------------------------------------------------------
-        public AcsSubHoldup(IBravatraRecord @record)
+        public AcsSubHoldup(IAdbRecord @record)
         {
             Record = @record;
             InitializeArrays();
         }
 	
         // -------------------------------------------------------------------
-        public AcsSubHoldup(IBravatraTop top)
+        public AcsSubHoldup(IAdbTop top)
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

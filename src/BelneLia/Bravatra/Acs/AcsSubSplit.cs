@@ -1,7 +1,7 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
 	/// <summary>
 	/// Summary description for AcsSubSplit.
@@ -17,14 +17,14 @@ namespace BelneLia.Bravatra.Acs
 		}
 		
 		// -------------------------------------------------------------------
-		public AcsSubSplit (IBravatraRecord record)
+		public AcsSubSplit (IAdbRecord record)
 		{
 			this.Record = record;
 			InitializeArrays();
 		}
 		
 		// -------------------------------------------------------------------
-		public AcsSubSplit (IBravatraTop top)
+		public AcsSubSplit (IAdbTop top)
 		{
 			this.Top = top;
 			this.Record = top.CreateRecord(myGuid);

@@ -1,6 +1,6 @@
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Summary description for AcsSulfurRecoveryUnit.
@@ -14,14 +14,14 @@ namespace BelneLia.Bravatra.Acs
         }
 	
         // -------------------------------------------------------------------
-        public AcsSulfurRecoveryUnit(IBravatraRecord @record)
+        public AcsSulfurRecoveryUnit(IAdbRecord @record)
         {
             Record = @record;
             InitializeArrays();
         }
 	
         // -------------------------------------------------------------------
-        public AcsSulfurRecoveryUnit(IBravatraTop top)
+        public AcsSulfurRecoveryUnit(IAdbTop top)
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

@@ -1,6 +1,6 @@
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Summary description for AcsSurgeController.
@@ -14,14 +14,14 @@ namespace BelneLia.Bravatra.Acs
         }
 	
         // -------------------------------------------------------------------
-        public AcsSurgeController(IBravatraRecord @record)
+        public AcsSurgeController(IAdbRecord @record)
         {
             Record = @record;
             InitializeArrays();
         }
 	
         // -------------------------------------------------------------------
-        public AcsSurgeController(IBravatraTop top)
+        public AcsSurgeController(IAdbTop top)
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

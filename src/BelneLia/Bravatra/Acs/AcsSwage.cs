@@ -1,6 +1,6 @@
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Summary description for AcsSwage.
@@ -14,14 +14,14 @@ namespace BelneLia.Bravatra.Acs
         }
 	
         // -------------------------------------------------------------------
-        public AcsSwage(IBravatraRecord @record)
+        public AcsSwage(IAdbRecord @record)
         {
             Record = @record;
             InitializeArrays();
         }
 	
         // -------------------------------------------------------------------
-        public AcsSwage(IBravatraTop top)
+        public AcsSwage(IAdbTop top)
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

@@ -1,6 +1,6 @@
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Summary description for AcsTJunctionMixer.
@@ -14,14 +14,14 @@ namespace BelneLia.Bravatra.Acs
         }
 	
         // -------------------------------------------------------------------
-        public AcsTJunctionMixer(IBravatraRecord @record)
+        public AcsTJunctionMixer(IAdbRecord @record)
         {
             Record = @record;
             InitializeArrays();
         }
 	
         // -------------------------------------------------------------------
-        public AcsTJunctionMixer(IBravatraTop top)
+        public AcsTJunctionMixer(IAdbTop top)
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

@@ -1,6 +1,6 @@
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Acs
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Summary description for AcsTjunctionSplitter.
@@ -14,14 +14,14 @@ namespace BelneLia.Bravatra.Acs
         }
 	
         // -------------------------------------------------------------------
-        public AcsTjunctionSplitter(IBravatraRecord @record)
+        public AcsTjunctionSplitter(IAdbRecord @record)
         {
             Record = @record;
             InitializeArrays();
         }
 	
         // -------------------------------------------------------------------
-        public AcsTjunctionSplitter(IBravatraTop top)
+        public AcsTjunctionSplitter(IAdbTop top)
         {
             Top = top;
             Record = top.CreateRecord(myGuid);

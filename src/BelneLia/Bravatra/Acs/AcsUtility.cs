@@ -1,4 +1,4 @@
-namespace BelneLia.Bravatra.Acs {
+namespace BelneLia.Adb.Acs {
 
     /// <summary>
     /// Typed view over one data-store record; every property reads or writes a scalar slot of that
@@ -15,7 +15,7 @@ namespace BelneLia.Bravatra.Acs {
         /// Wraps an existing record; nothing is created or copied, so writes through this object
         /// change that record.
         /// </summary>
-        public AcsUtility(BelneLia.Bravatra.Interfaces.IBravatraRecord record) {
+        public AcsUtility(BelneLia.Adb.Interfaces.IAdbRecord record) {
             Record = record;
             InitializeArrays();
         }
@@ -24,7 +24,7 @@ namespace BelneLia.Bravatra.Acs {
         /// Creates a new record of this class in the given top, tagged with myGuid, and keeps the
         /// top for later use.
         /// </summary>
-        public AcsUtility(BelneLia.Bravatra.Interfaces.IBravatraTop top) {
+        public AcsUtility(BelneLia.Adb.Interfaces.IAdbTop top) {
             Top = top;
             Record = top.CreateRecord(myGuid);
             InitializeArrays();

@@ -1,4 +1,4 @@
-namespace BelneLia.Bravatra.Acs {
+namespace BelneLia.Adb.Acs {
 
     /// <summary>
     /// Adds nothing beyond its own class GUID; all data lives in the base unit-operation block.
@@ -9,12 +9,12 @@ namespace BelneLia.Bravatra.Acs {
             InitializeArrays();
         }
 
-        public AcsUtilityValve(BelneLia.Bravatra.Interfaces.IBravatraRecord record) {
+        public AcsUtilityValve(BelneLia.Adb.Interfaces.IAdbRecord record) {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsUtilityValve(BelneLia.Bravatra.Interfaces.IBravatraTop top) {
+        public AcsUtilityValve(BelneLia.Adb.Interfaces.IAdbTop top) {
             Top = top;
             Record = top.CreateRecord(myGuid);
             InitializeArrays();

@@ -1,4 +1,4 @@
-namespace BelneLia.Bravatra.Acs {
+namespace BelneLia.Adb.Acs {
 
     /// <summary>
     /// One recorded value of a variable: its identifier, numeric value and physical-type code.
@@ -9,12 +9,12 @@ namespace BelneLia.Bravatra.Acs {
             InitializeArrays();
         }
 
-        public AcsVariableHistoryValue(BelneLia.Bravatra.Interfaces.IBravatraRecord record) {
+        public AcsVariableHistoryValue(BelneLia.Adb.Interfaces.IAdbRecord record) {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsVariableHistoryValue(BelneLia.Bravatra.Interfaces.IBravatraTop top) {
+        public AcsVariableHistoryValue(BelneLia.Adb.Interfaces.IAdbTop top) {
             Top = top;
             Record = top.CreateRecord(myGuid);
             InitializeArrays();

@@ -1,4 +1,4 @@
-namespace BelneLia.Bravatra.Acs {
+namespace BelneLia.Adb.Acs {
 
     /// <summary>
     /// Holds one variable's history keyed by iteration number.
@@ -9,12 +9,12 @@ namespace BelneLia.Bravatra.Acs {
             InitializeArrays();
         }
 
-        public AcsVariableHistoryValueIteration(BelneLia.Bravatra.Interfaces.IBravatraRecord record) {
+        public AcsVariableHistoryValueIteration(BelneLia.Adb.Interfaces.IAdbRecord record) {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsVariableHistoryValueIteration(BelneLia.Bravatra.Interfaces.IBravatraTop top) {
+        public AcsVariableHistoryValueIteration(BelneLia.Adb.Interfaces.IAdbTop top) {
             Top = top;
             Record = top.CreateRecord(myGuid);
             InitializeArrays();

@@ -1,4 +1,4 @@
-namespace BelneLia.Bravatra.Acs {
+namespace BelneLia.Adb.Acs {
 
     /// <summary>
     /// Holds one variable's history keyed by time as a double; entries whose times differ only by
@@ -10,12 +10,12 @@ namespace BelneLia.Bravatra.Acs {
             InitializeArrays();
         }
 
-        public AcsVariableHistoryValueTime(BelneLia.Bravatra.Interfaces.IBravatraRecord record) {
+        public AcsVariableHistoryValueTime(BelneLia.Adb.Interfaces.IAdbRecord record) {
             Record = record;
             InitializeArrays();
         }
 
-        public AcsVariableHistoryValueTime(BelneLia.Bravatra.Interfaces.IBravatraTop top) {
+        public AcsVariableHistoryValueTime(BelneLia.Adb.Interfaces.IAdbTop top) {
             Top = top;
             Record = top.CreateRecord(myGuid);
             InitializeArrays();

@@ -1,5 +1,4 @@
 using System.Linq;
-using BelneLia.Adb.Skull;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;
 using System.Text;

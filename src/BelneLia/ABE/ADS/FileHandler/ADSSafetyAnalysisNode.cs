@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using BelneLia.Adb.Skull;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;
 using Newtonsoft.Json;

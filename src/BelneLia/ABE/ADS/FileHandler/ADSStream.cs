@@ -6,7 +6,6 @@ using BelneLia.Adb.Acs;
 using System.Xml;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using ADSService.ViewModelLayer;
 
 namespace BelneLia.ABE.ADS.FileHandler
 {
@@ -165,7 +164,7 @@ namespace BelneLia.ABE.ADS.FileHandler
             readABEMapping(stream);
             // In map-status mode only identity and mappings are read, and the data pull is
             // skipped.
-            if (ADSData.ReadData == ADSService.DataModelLayer.readType.MAP_STATUS) return;
+            if (ADSData.ReadData == readType.MAP_STATUS) return;
             readData(stream);
         }
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using Newtonsoft.Json;
-using BelneLia.Adb.Skull;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
-using BelneLia.Adb.Skull;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 
-using BelneLia.Adb.Skull;
 using BelneLia.Adb.Interfaces;
 using BelneLia.Adb.Acs;
 

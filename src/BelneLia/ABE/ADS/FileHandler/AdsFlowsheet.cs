@@ -5,7 +5,6 @@ using System.Text;
 
 namespace BelneLia.ABE.ADS.FileHandler
 {
-    using BelneLia.Adb.Skull;
     using BelneLia.Adb.Interfaces;
     using BelneLia.Adb.Acs;
 

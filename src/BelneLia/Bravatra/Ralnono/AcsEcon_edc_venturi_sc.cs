@@ -1,26 +1,26 @@
-namespace BelneLia.Bravatra.Ralnono
+namespace BelneLia.Adb.Acs
 {
     using System;
-    using BelneLia.Bravatra.Interfaces;
+    using BelneLia.Adb.Interfaces;
 
     /// <summary>
-    /// RalnonoEcon_edc_venturi_sc
+    /// AcsEcon_edc_venturi_sc
     /// </summary>
-    public class RalnonoEcon_edc_venturi_sc : RalnonoProjectEquipment
+    public class AcsEcon_edc_venturi_sc : AcsProjectEquipment
     {
         /// <summary>
-        /// New RalnonoEcon_edc_venturi_sc
+        /// New AcsEcon_edc_venturi_sc
         /// </summary>
-        public RalnonoEcon_edc_venturi_sc()
+        public AcsEcon_edc_venturi_sc()
         {
             // Initialize arrays
             InitializeArrays();
         }
 
         /// <summary>
-        /// New RalnonoEcon_edc_venturi_sc
+        /// New AcsEcon_edc_venturi_sc
         /// </summary>
-        public RalnonoEcon_edc_venturi_sc(IBravatraRecord record)
+        public AcsEcon_edc_venturi_sc(IAdbRecord record)
         {
             // Put param into record field
             Record = record;
@@ -30,9 +30,9 @@ namespace BelneLia.Bravatra.Ralnono
         }
 
         /// <summary>
-        /// New RalnonoEcon_edc_venturi_sc
+        /// New AcsEcon_edc_venturi_sc
         /// </summary>
-        public RalnonoEcon_edc_venturi_sc(IBravatraTop top)
+        public AcsEcon_edc_venturi_sc(IAdbTop top)
         {
             // Assign Top
             Top = top;
@@ -163,5 +163,5 @@ namespace BelneLia.Bravatra.Ralnono
                     value);
             }
         }
-    }// End of RalnonoEcon_edc_venturi_sc class
+    }// End of AcsEcon_edc_venturi_sc class
 }

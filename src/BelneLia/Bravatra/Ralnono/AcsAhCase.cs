@@ -1,43 +1,43 @@
-namespace BelneLia.Bravatra.Ralnono
+namespace BelneLia.Adb.Acs
 {
     using System;
-    using BelneLia.Bravatra.Interfaces;
+    using BelneLia.Adb.Interfaces;
 
     /// <summary>
-    /// RalnonoAhCase
+    /// AcsAhCase
     /// </summary>
-    public class RalnonoAhCase : RalnonoCase
+    public class AcsAhCase : AcsCase
     {
         /// <summary>
         /// FluidPackages
         /// </summary>
-        public ReferenceArray<string,RalnonoAhFluidPackage> FluidPackages;
+        public ReferenceArray<string,AcsAhFluidPackage> FluidPackages;
         /// <summary>
         /// CaseStudies
         /// </summary>
-        public ReferenceArray<string,RalnonoCaseStudy> CaseStudies;
+        public ReferenceArray<string,AcsCaseStudy> CaseStudies;
         /// <summary>
         /// Analyses
         /// </summary>
-        public ReferenceArray<string,RalnonoAnalysis> Analyses;
+        public ReferenceArray<string,AcsAnalysis> Analyses;
         /// <summary>
         /// DefaultDisplayUnits
         /// </summary>
-        public ReferenceArray<int,RalnonoUnitConversion> DefaultDisplayUnits;
+        public ReferenceArray<int,AcsUnitConversion> DefaultDisplayUnits;
 
         /// <summary>
-        /// New RalnonoAhCase
+        /// New AcsAhCase
         /// </summary>
-        public RalnonoAhCase()
+        public AcsAhCase()
         {
             // Initialize arrays
             InitializeArrays();
         }
 
         /// <summary>
-        /// New RalnonoAhCase
+        /// New AcsAhCase
         /// </summary>
-        public RalnonoAhCase(IBravatraRecord record)
+        public AcsAhCase(IAdbRecord record)
         {
             // Put param into record field
             Record = record;
@@ -47,9 +47,9 @@ namespace BelneLia.Bravatra.Ralnono
         }
 
         /// <summary>
-        /// New RalnonoAhCase
+        /// New AcsAhCase
         /// </summary>
-        public RalnonoAhCase(IBravatraTop top)
+        public AcsAhCase(IAdbTop top)
         {
             // Assign Top
             Top = top;
@@ -80,16 +80,16 @@ namespace BelneLia.Bravatra.Ralnono
             // Call base class
             base.InitializeArrays();
             // Initialize reference: FluidPackages
-            FluidPackages = new ReferenceArray<string,RalnonoAhFluidPackage>{Guid = FluidPackagesGuid, Container = this};
+            FluidPackages = new ReferenceArray<string,AcsAhFluidPackage>{Guid = FluidPackagesGuid, Container = this};
 
             // Initialize reference: CaseStudies
-            CaseStudies = new ReferenceArray<string,RalnonoCaseStudy>{Guid = CaseStudiesGuid, Container = this};
+            CaseStudies = new ReferenceArray<string,AcsCaseStudy>{Guid = CaseStudiesGuid, Container = this};
 
             // Initialize reference: Analyses
-            Analyses = new ReferenceArray<string,RalnonoAnalysis>{Guid = AnalysesGuid, Container = this};
+            Analyses = new ReferenceArray<string,AcsAnalysis>{Guid = AnalysesGuid, Container = this};
 
             // Initialize sets: DefaultDisplayUnits
-            DefaultDisplayUnits = new ReferenceArray<int,RalnonoUnitConversion>{Guid = DefaultDisplayUnitsGuid, Container = this};
+            DefaultDisplayUnits = new ReferenceArray<int,AcsUnitConversion>{Guid = DefaultDisplayUnitsGuid, Container = this};
         }
 
         /// <summary>
@@ -248,13 +248,13 @@ namespace BelneLia.Bravatra.Ralnono
         /// <summary>
         /// OilManager
         /// </summary>
-        public RalnonoAhOilManager OilManager
+        public AcsAhOilManager OilManager
         {
             get
             {
                 // Each read builds a new wrapper over the referenced record, so two reads never
                 // return the same wrapper instance.
-                return new RalnonoAhOilManager{Top = Top, Record = Record.ScalarReference(OilManagerGuid)};
+                return new AcsAhOilManager{Top = Top, Record = Record.ScalarReference(OilManagerGuid)};
             }
             set
             {
@@ -268,13 +268,13 @@ namespace BelneLia.Bravatra.Ralnono
         /// <summary>
         /// ReactionPackageManager
         /// </summary>
-        public RalnonoAhReactionManager ReactionPackageManager
+        public AcsAhReactionManager ReactionPackageManager
         {
             get
             {
                 // This returns a fresh wrapper over the referenced record on every call. Changes
                 // are made through the record, not cached in the wrapper.
-                return new RalnonoAhReactionManager{Top = Top, Record = Record.ScalarReference(ReactionPackageManagerGuid)};
+                return new AcsAhReactionManager{Top = Top, Record = Record.ScalarReference(ReactionPackageManagerGuid)};
             }
             set
             {
@@ -306,13 +306,13 @@ namespace BelneLia.Bravatra.Ralnono
         /// <summary>
         /// Optimizer
         /// </summary>
-        public RalnonoCaseOptimizer Optimizer
+        public AcsCaseOptimizer Optimizer
         {
             get
             {
                 // The new wrapper shares Top with this case, so it can create records in the same
                 // project.
-                return new RalnonoCaseOptimizer{Top = Top, Record = Record.ScalarReference(OptimizerGuid)};
+                return new AcsCaseOptimizer{Top = Top, Record = Record.ScalarReference(OptimizerGuid)};
             }
             set
             {
@@ -326,7 +326,7 @@ namespace BelneLia.Bravatra.Ralnono
         /// <summary>
         /// Define new analysis for comparison study
         /// </summary>
-        public void AddAnalysis(RalnonoAnalysis newAnalysis, string analysisId)
+        public void AddAnalysis(AcsAnalysis newAnalysis, string analysisId)
         {
             // A null analysis is passed on as a null record instead of throwing here. The command
             // key selects the operation run by Execute.
@@ -348,14 +348,14 @@ namespace BelneLia.Bravatra.Ralnono
         /// <summary>
         /// Add a new unit conversion definition
         ///
-        ///functionSignature: void AddUnitConversion(RalnonoUnitConversion newUnit, int vartype)
+        ///functionSignature: void AddUnitConversion(AcsUnitConversion newUnit, int vartype)
         /// </summary>
-        public void AddUnitConversion(RalnonoUnitConversion newUnit, int vartype)
+        public void AddUnitConversion(AcsUnitConversion newUnit, int vartype)
         {
             // The unit is paired with an integer variable type. The DefaultDisplayUnits array is
             // keyed by int, and a null unit is passed on as null.
             Record.Execute("baa132ab-fa1a-4e77-9516-852a17d7ad29", new object[] {newUnit == null ? null : newUnit.Record, vartype});
         }
 
-    }// End of RalnonoAhCase class
+    }// End of AcsAhCase class
 }

@@ -1,26 +1,26 @@
-namespace BelneLia.Bravatra.Ralnono
+namespace BelneLia.Adb.Acs
 {
     using System;
-    using BelneLia.Bravatra.Interfaces;
+    using BelneLia.Adb.Interfaces;
 
     /// <summary>
-    /// RalnonoEcon_dht_salter
+    /// AcsEcon_dht_salter
     /// </summary>
-    public class RalnonoEcon_dht_salter : RalnonoProjectEquipment
+    public class AcsEcon_dht_salter : AcsProjectEquipment
     {
         /// <summary>
-        /// New RalnonoEcon_dht_salter
+        /// New AcsEcon_dht_salter
         /// </summary>
-        public RalnonoEcon_dht_salter()
+        public AcsEcon_dht_salter()
         {
             // Initialize arrays
             InitializeArrays();
         }
 
         /// <summary>
-        /// New RalnonoEcon_dht_salter
+        /// New AcsEcon_dht_salter
         /// </summary>
-        public RalnonoEcon_dht_salter(IBravatraRecord record)
+        public AcsEcon_dht_salter(IAdbRecord record)
         {
             // Put param into record field
             Record = record;
@@ -30,9 +30,9 @@ namespace BelneLia.Bravatra.Ralnono
         }
 
         /// <summary>
-        /// New RalnonoEcon_dht_salter
+        /// New AcsEcon_dht_salter
         /// </summary>
-        public RalnonoEcon_dht_salter(IBravatraTop top)
+        public AcsEcon_dht_salter(IAdbTop top)
         {
             // Assign Top
             Top = top;
@@ -684,5 +684,5 @@ namespace BelneLia.Bravatra.Ralnono
                     value);
             }
         }
-    }// End of RalnonoEcon_dht_salter class
+    }// End of AcsEcon_dht_salter class
 }

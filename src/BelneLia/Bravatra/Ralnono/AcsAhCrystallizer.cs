@@ -1,26 +1,26 @@
-namespace BelneLia.Bravatra.Ralnono
+namespace BelneLia.Adb.Acs
 {
     using System;
-    using BelneLia.Bravatra.Interfaces;
+    using BelneLia.Adb.Interfaces;
 
     /// <summary>
-    /// RalnonoAhCrystallizer
+    /// AcsAhCrystallizer
     /// </summary>
-    public class RalnonoAhCrystallizer : RalnonoCrystallizer
+    public class AcsAhCrystallizer : AcsCrystallizer
     {
         /// <summary>
-        /// New RalnonoAhCrystallizer
+        /// New AcsAhCrystallizer
         /// </summary>
-        public RalnonoAhCrystallizer()
+        public AcsAhCrystallizer()
         {
             // Initialize arrays
             InitializeArrays();
         }
 
         /// <summary>
-        /// New RalnonoAhCrystallizer
+        /// New AcsAhCrystallizer
         /// </summary>
-        public RalnonoAhCrystallizer(IBravatraRecord record)
+        public AcsAhCrystallizer(IAdbRecord record)
         {
             // Put param into record field
             Record = record;
@@ -30,9 +30,9 @@ namespace BelneLia.Bravatra.Ralnono
         }
 
         /// <summary>
-        /// New RalnonoAhCrystallizer
+        /// New AcsAhCrystallizer
         /// </summary>
-        public RalnonoAhCrystallizer(IBravatraTop top)
+        public AcsAhCrystallizer(IAdbTop top)
         {
             // Assign Top
             Top = top;
@@ -67,5 +67,5 @@ namespace BelneLia.Bravatra.Ralnono
         /// A project database ID (type string)
         /// </summary>
         public static string myGuid = "90C3103A-0158-458B-84AB-B3498FAE9FAA";
-    }// End of RalnonoAhCrystallizer class
+    }// End of AcsAhCrystallizer class
 }

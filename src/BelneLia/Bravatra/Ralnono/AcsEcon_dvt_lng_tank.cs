@@ -1,26 +1,26 @@
-namespace BelneLia.Bravatra.Ralnono
+namespace BelneLia.Adb.Acs
 {
     using System;
-    using BelneLia.Bravatra.Interfaces;
+    using BelneLia.Adb.Interfaces;
 
     /// <summary>
-    /// RalnonoEcon_dvt_lng_tank
+    /// AcsEcon_dvt_lng_tank
     /// </summary>
-    public class RalnonoEcon_dvt_lng_tank : RalnonoProjectEquipment
+    public class AcsEcon_dvt_lng_tank : AcsProjectEquipment
     {
         /// <summary>
-        /// New RalnonoEcon_dvt_lng_tank
+        /// New AcsEcon_dvt_lng_tank
         /// </summary>
-        public RalnonoEcon_dvt_lng_tank()
+        public AcsEcon_dvt_lng_tank()
         {
             // Initialize arrays
             InitializeArrays();
         }
 
         /// <summary>
-        /// New RalnonoEcon_dvt_lng_tank
+        /// New AcsEcon_dvt_lng_tank
         /// </summary>
-        public RalnonoEcon_dvt_lng_tank(IBravatraRecord record)
+        public AcsEcon_dvt_lng_tank(IAdbRecord record)
         {
             // Put param into record field
             Record = record;
@@ -30,9 +30,9 @@ namespace BelneLia.Bravatra.Ralnono
         }
 
         /// <summary>
-        /// New RalnonoEcon_dvt_lng_tank
+        /// New AcsEcon_dvt_lng_tank
         /// </summary>
-        public RalnonoEcon_dvt_lng_tank(IBravatraTop top)
+        public AcsEcon_dvt_lng_tank(IAdbTop top)
         {
             // Assign Top
             Top = top;
@@ -590,5 +590,5 @@ namespace BelneLia.Bravatra.Ralnono
                     value);
             }
         }
-    }// End of RalnonoEcon_dvt_lng_tank class
+    }// End of AcsEcon_dvt_lng_tank class
 }

@@ -1,26 +1,26 @@
-namespace BelneLia.Bravatra.Ralnono
+namespace BelneLia.Adb.Acs
 {
     using System;
-    using BelneLia.Bravatra.Interfaces;
+    using BelneLia.Adb.Interfaces;
 
     /// <summary>
-    /// RalnonoAhFluidPackage
+    /// AcsAhFluidPackage
     /// </summary>
-    public class RalnonoAhFluidPackage : RalnonoBase
+    public class AcsAhFluidPackage : AcsBase
     {
         /// <summary>
-        /// New RalnonoAhFluidPackage
+        /// New AcsAhFluidPackage
         /// </summary>
-        public RalnonoAhFluidPackage()
+        public AcsAhFluidPackage()
         {
             // Initialize arrays
             InitializeArrays();
         }
 
         /// <summary>
-        /// New RalnonoAhFluidPackage
+        /// New AcsAhFluidPackage
         /// </summary>
-        public RalnonoAhFluidPackage(IBravatraRecord record)
+        public AcsAhFluidPackage(IAdbRecord record)
         {
             // Put param into record field
             Record = record;
@@ -30,9 +30,9 @@ namespace BelneLia.Bravatra.Ralnono
         }
 
         /// <summary>
-        /// New RalnonoAhFluidPackage
+        /// New AcsAhFluidPackage
         /// </summary>
-        public RalnonoAhFluidPackage(IBravatraTop top)
+        public AcsAhFluidPackage(IAdbTop top)
         {
             // Assign Top
             Top = top;
@@ -76,13 +76,13 @@ namespace BelneLia.Bravatra.Ralnono
         /// <summary>
         /// Property package defined within the process simulator
         /// </summary>
-        public RalnonoPropertyPackage Package
+        public AcsPropertyPackage Package
         {
             get
             {
                 // Each read creates a new property-package wrapper sharing this object's Top over
                 // the referenced record.
-                return new RalnonoPropertyPackage{Top = Top, Record = Record.ScalarReference(PackageGuid)};
+                return new AcsPropertyPackage{Top = Top, Record = Record.ScalarReference(PackageGuid)};
             }
             set
             {
@@ -93,5 +93,5 @@ namespace BelneLia.Bravatra.Ralnono
                     value.Record);
             }
         }
-    }// End of RalnonoAhFluidPackage class
+    }// End of AcsAhFluidPackage class
 }

@@ -1,20 +1,20 @@
 using System;
-using BelneLia.Bravatra.Interfaces;
+using BelneLia.Adb.Interfaces;
 
-namespace BelneLia.Bravatra.Ralnono
+namespace BelneLia.Adb.Acs
 {
     /// <summary>
     /// Typed view over one datasheet record. Each property reads and writes a single scalar, and
     /// the scalar is chosen only by that property's identifier string. Two properties sharing an
     /// identifier would read and overwrite the same value.
     /// </summary>
-    public class RalnonoAirCooler : RalnonoUoBlock
+    public class AcsAirCooler : AcsUoBlock
     {
         /// <summary>
         /// Record is not assigned in this constructor. Every property accessor dereferences Record,
         /// so one must be set before any property is used.
         /// </summary>
-        public RalnonoAirCooler()
+        public AcsAirCooler()
             : base()
         {
             InitializeArrays();
@@ -25,7 +25,7 @@ namespace BelneLia.Bravatra.Ralnono
         /// holds a scalar of another type under one of these identifiers, the matching getter's
         /// cast will throw.
         /// </summary>
-        public RalnonoAirCooler(IBravatraRecord record)
+        public AcsAirCooler(IAdbRecord record)
         {
             Record = record;
             InitializeArrays();
@@ -35,7 +35,7 @@ namespace BelneLia.Bravatra.Ralnono
         /// Top is set first, and the top then creates a fresh record under this class's id. A null
         /// top throws at top.CreateRecord before Record is assigned.
         /// </summary>
-        public RalnonoAirCooler(IBravatraTop top)
+        public AcsAirCooler(IAdbTop top)
         {
             Top = top;
             // myGuid is a public static field that is not readonly. If it is reassigned, later
@@ -53,7 +53,7 @@ namespace BelneLia.Bravatra.Ralnono
 
         /// <summary>
         /// Declared with "new", so it hides the base method rather than overriding it. A call made
-        /// through a RalnonoUoBlock reference runs the base version only. The constructors here
+        /// through a AcsUoBlock reference runs the base version only. The constructors here
         /// call this version, which in turn runs the base one first.
         /// </summary>
         protected new void InitializeArrays()
