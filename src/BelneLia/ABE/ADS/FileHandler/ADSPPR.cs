@@ -77,7 +77,7 @@ namespace BelneLia.ABE.ADS.FileHandler
             XmlNode curnode = null;
             var valves = ppr.SelectedReliefDeviceConfiguration.ReliefDevices;
             // With more than one device the configuration carries a TotalOrifice entry that also
-            // shows up in the device list; it is found by reference and left out. With one device
+            // shows up in the device list; it is found by its record and left out. With one device
             // nothing is skipped.
             Adb.Acs.AcsSeReliefDevice totalorifice = valves.Length > 1 ? ppr.SelectedReliefDeviceConfiguration.TotalOrifice : null;
             int tosave = 0;
@@ -85,24 +85,21 @@ namespace BelneLia.ABE.ADS.FileHandler
             for (arrayindex = 0; arrayindex < valves.Length; arrayindex++)
             {
                 var curvalve = valves.ValueAtLocation(arrayindex);
-                // Reference equality is used here, so only the very same object counts as the
-                // total orifice, not one that merely holds equal data.
-                bool bvalve = object.ReferenceEquals(curvalve, totalorifice);
+                // Only the total orifice's own record counts, not one that merely holds equal data.
+                bool bvalve = totalorifice?.Record != null && curvalve.Record.RecordGuid() == totalorifice.Record.RecordGuid();
                 if (!bvalve)
                 {
                     if (string.Compare(curvalve.ObjectType(), "SePressureSafetyValve", true) == 0)
                     {
-                        // The container is made only while tosave is 0. If the first device is a
-                        // rupture disk, a later safety valve finds safetyvalves still null,
-                        // because tosave is already past 0.
-                        safetyvalves = (tosave == 0) ? appendNode("SafetyValves", topnode, true) : safetyvalves;
+                        // Each container is made for the first device of its kind.
+                        safetyvalves = safetyvalves ?? appendNode("SafetyValves", topnode, true);
                         curnode = addArrayElementNode(safetyvalves, tosave);
                         var psv = new ADSDerivedDataNode(_doc, curvalve);
                         psv.addData(curnode);
                     }
                     else if (string.Compare(curvalve.ObjectType(), "SeRuptureDisk", true) == 0)
                     {
-                        ruptdisks = (tosave == 0) ? appendNode("RuptureDisks", topnode, true) : ruptdisks;
+                        ruptdisks = ruptdisks ?? appendNode("RuptureDisks", topnode, true);
                         curnode = addArrayElementNode(ruptdisks, tosave);
                         var dptValve = new ADSDerivedDataNode(_doc, curvalve);
                         dptValve.addData(curnode);
