@@ -435,8 +435,8 @@ namespace BelneLia.ABE.ADS.FileHandler
 
         }
         /// <summary>
-        /// Matches dsclass to the block's ObjectType ignoring case and returns the first hit; null
-        /// for an empty class or no Economics sub-flowsheet.
+        /// Matches dsclass to the block's class name (its ObjectType with the "Acs" prefix) ignoring
+        /// case and returns the first hit; null for an empty class or no Economics sub-flowsheet.
         /// </summary>
         private AcsProjectEquipment getEconomicsRecord(AcsBlock acsblock, string dsclass)
         {
@@ -450,8 +450,8 @@ namespace BelneLia.ABE.ADS.FileHandler
             for (int i = 0; i < blkcount; i++)
             {
                 var blk = subFlowsheet.Blocks.ValueAtLocation(i);
-                if (string.Compare(blk.ObjectType(), dsclass, true) == 0)
-                    return (AcsProjectEquipment)(object)blk;
+                if (string.Compare("Acs" + blk.ObjectType(), dsclass, true) == 0)
+                    return blk.CastTo<AcsProjectEquipment>();
             }
             return null;
         }
