@@ -118,9 +118,12 @@ namespace BelneLia.Adb.Interfaces
                 case "EF30E3AD-7257-49D7-BE7C-430B66DEE8DA":                                  // AcsTopRecord.AddAbeEquipmentTableEntry
                     return ExecutePath(new object[] { AdbSchema.Variables(WrapperType).First(x => x.Name == "AbeEquipmentTable").Guid, "3F9CB685-35D7-4328-B775-09BD12A7A1AE" }, null, a0);
             }
-            var received = new List<object> { commandGuid };
-            if (args != null) received.AddRange(args);
-            ReceivedCommands.Add(received.ToArray());
+            return Received(new object[] { commandGuid }, args);
+        }
+
+        private object Received(object[] command, object[] args)
+        {
+            ReceivedCommands.Add(command.Concat(args ?? new object[0]).ToArray());
             return null;
         }
 
@@ -230,10 +233,7 @@ namespace BelneLia.Adb.Interfaces
                         foreach (var r in removed.Select(x => x.Value).OfType<AdbRecord>()) Top.Delete(r);
                     return null;
             }
-            var received = new List<object> { path[0], path[1] };
-            if (args != null) received.AddRange(args);
-            ReceivedCommands.Add(received.ToArray());
-            return null;
+            return Received(path, args);
         }
 
         private object Changed(string varGuid, List<Item> items, AcsChangeType type, int location)
