@@ -36,8 +36,7 @@ namespace BelneLia.Adb.Interfaces
         internal readonly Dictionary<string, List<Item>> Arrays = new Dictionary<string, List<Item>>(StringComparer.OrdinalIgnoreCase);
         /// <summary>The commands this record received and does not carry out: command id first, then the arguments.</summary>
         public readonly List<object[]> ReceivedCommands = new List<object[]>();
-        internal AdbRecord Source;     // a data mover's source record
-        internal string View;          // and the view it was asked for
+        internal AdbRecord Source;     // a data mover's source record; the stand-in converts it whatever view was asked for
         private bool savePullData;
         private string pulledData;
 
@@ -104,8 +103,8 @@ namespace BelneLia.Adb.Interfaces
                 case "E418B3BF-CE7E-4158-93C8-4D4E7DB6FC56": return -1;
                 case "61A2B5F8-725C-445D-B68F-3E4957D3D3CA": return null;
                 case "606098A3-FB0E-49BB-9675-C406B3ECF2BD": return null;
-                case "D2894120-D2BD-4414-BCBC-28BB7824608F": return Mover((string)a0 + (string)Arg(args, 1));
-                case "CE51FE56-CA64-4ED4-8ECA-B078E59E02EB": return Mover((string)a0 + (string)Arg(args, 1));
+                case "D2894120-D2BD-4414-BCBC-28BB7824608F": return Mover();
+                case "CE51FE56-CA64-4ED4-8ECA-B078E59E02EB": return Mover();
                 case "A289FA90-F614-480E-899A-7225ADFC53C1": return Guid;
                 case "BD37CE8C-9366-4395-8DCC-7E640809A931": Monitor.Enter(this); return null;
                 case "C4443BDC-1196-427D-82B0-BD4B9F85249C": Monitor.Exit(this); return null;
@@ -161,9 +160,9 @@ namespace BelneLia.Adb.Interfaces
             return cur;
         }
 
-        private AdbRecord Mover(string view)
+        private AdbRecord Mover()
         {
-            return new AdbRecord(Top, AcsDataMover.myGuid, System.Guid.NewGuid().ToString()) { Source = this, View = view };
+            return new AdbRecord(Top, AcsDataMover.myGuid, System.Guid.NewGuid().ToString()) { Source = this };
         }
 
         private string BlockGuid(string id)
