@@ -154,7 +154,10 @@ namespace BelneLia.Adb.Interfaces
                 List<Item> items;
                 if (v == null) cur = null;
                 else if (rec.Arrays.TryGetValue(v.Guid, out items) && i + 1 < steps.Length)
-                    cur = items.Where(x => x.Id != null && x.Id.ToString() == steps[++i]).Select(x => x.Value).FirstOrDefault();
+                {
+                    var id = steps[++i];
+                    cur = items.Where(x => x.Id != null && x.Id.ToString() == id).Select(x => x.Value).FirstOrDefault();
+                }
                 else cur = rec.Read(v.Guid);
             }
             return cur;

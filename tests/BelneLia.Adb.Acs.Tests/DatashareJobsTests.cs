@@ -101,6 +101,12 @@ namespace BelneLia.Adb.Acs.Tests
             Assert.Equal(3.0, results.ValueAtLocation(at));
             Assert.Null(results.ValueAt("Pressure"));
             Assert.Equal(-1, results.LocationOfID("NoSuchVariable"));
+
+            var ds = new Datashares();
+            ds.Block<AcsFlash>("F-9");
+            ds.Block<AcsMixer>("M-2");
+            Assert.Equal("F-9", ds.Flowsheet.ObjectAtPath("Blocks.F-9.ID"));
+            Assert.Equal("M-2", ds.Flowsheet.ObjectAtPath("Blocks.M-2.ID"));
         }
 
         [Fact]
