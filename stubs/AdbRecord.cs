@@ -115,7 +115,7 @@ namespace BelneLia.Adb.Interfaces
                 case "AED96A42-D0F1-4894-BE01-59FBC87CBE7F": return Source.Convert(true);    // AcsDataMover.GetDataWithNulls
                 case "9ADA1716-4CDA-4E72-9D95-8BEFB3BC4B30": return BlockGuid((string)a0);   // AcsTopRecord.GetBlockGuid
                 case "EF30E3AD-7257-49D7-BE7C-430B66DEE8DA":                                  // AcsTopRecord.AddAbeEquipmentTableEntry
-                    return ExecutePath(new object[] { AdbSchema.Variables(WrapperType).First(x => x.Name == "AbeEquipmentTable").Guid, "3F9CB685-35D7-4328-B775-09BD12A7A1AE" }, null, a0);
+                    return ExecutePath(new object[] { vars.First(x => x.Name == "AbeEquipmentTable").Guid, "3F9CB685-35D7-4328-B775-09BD12A7A1AE" }, null, a0);
             }
             return Received(new object[] { commandGuid }, args);
         }
