@@ -108,6 +108,7 @@ namespace BelneLia.Adb.Acs {
             _val.Record = (IAdbRecord)rtrn;
             return _val;
         }
+        public new VALUE ValueAt(ID idx) { return (VALUE)ObjectValueAt(idx.Record); }
         public new void Append(ID idx, VALUE value) { Container.Record.ExecutePath(new object[] { Guid, "3F9CB685-35D7-4328-B775-09BD12A7A1AE" }, idx.Record, value); }
         public new void InsertBeforeLocation(int intIdx, ID idx, VALUE value) { Container.Record.ExecutePath(new object[] { Guid, "4DF04B57-CA54-445D-8FE7-9F319C73E31C" }, intIdx, idx.Record, value); }
         public new void SetValueAt(ID idx, VALUE value) { Container.Record.ExecutePath(new object[] { Guid, "FC5F6558-D1F8-458A-86C2-FA080C7F1A31" }, idx.Record, value); }
@@ -121,8 +122,7 @@ namespace BelneLia.Adb.Acs {
 
     #region IDRfReferenceArray
     /// <summary>
-    /// Both ids and values are records; members not hidden here still take the ID object itself
-    /// rather than its Record.
+    /// Both ids and values are records; ids go in as their Record.
     /// </summary>
     public class IDRfReferenceArray<ID, VALUE> : ReferenceArray<ID, VALUE> where ID : AcsBaseRecord, new()
         where VALUE : AcsBaseRecord, new() {
@@ -136,7 +136,7 @@ namespace BelneLia.Adb.Acs {
         public new void Append(ID idx, VALUE value) { Container.Record.ExecutePath(new object[] { Guid, "3F9CB685-35D7-4328-B775-09BD12A7A1AE" }, idx.Record, value.Record); }
         public new void InsertBeforeLocation(int intIdx, ID idx, VALUE value) { Container.Record.ExecutePath(new object[] { Guid, "4DF04B57-CA54-445D-8FE7-9F319C73E31C" }, intIdx, idx.Record, value.Record); }
         /// <summary>
-        /// Passes idx.Record as the lookup key, whereas the inherited FindID passes idx itself.
+        /// Passes idx.Record as the lookup key.
         /// </summary>
         public new VALUE ValueAt(ID idx) { return RTNVAL(ObjectValueAt(idx.Record)); }
         public new void SetValueAt(ID idx, VALUE value) { Container.Record.ExecutePath(new object[] { Guid, "FC5F6558-D1F8-458A-86C2-FA080C7F1A31" }, idx.Record, value.Record); }
@@ -144,6 +144,8 @@ namespace BelneLia.Adb.Acs {
 
         public new ID IDAtLocation(int intIdx) { return IDVAL(ObjectIDAtLocation(intIdx)); }
         public new void RemoveAt(ID idx) { Container.Record.ExecutePath(new object[] { Guid, "962455EA-E7D3-4C3B-BD9A-497E10F32B9B" }, idx.Record); }
+        public new void SetID(int intIdx, ID newID) { Container.Record.ExecutePath(new object[] { Guid, "2A6D03B5-F50E-415D-AE3A-8A9CC67EBD79" }, intIdx, newID.Record); }
+        public new int FindID(ID idx) { return (int)Container.Record.ExecutePath(new object[] { Guid, "C1629C0C-6140-4BDB-90A0-EA287548449E" }, idx.Record); }
     }
     #endregion
 

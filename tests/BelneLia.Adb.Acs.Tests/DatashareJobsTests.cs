@@ -59,6 +59,8 @@ namespace BelneLia.Adb.Acs.Tests
             var masses = new AcsStreamAccu(top).MassComponent;
             masses.Append(component, 0.25);
             Assert.Equal(0.25, masses.ValueAtLocation(masses.FindID(component)));
+            Assert.Equal(0.25, masses.ValueAt(component));
+            Assert.Equal(0, byRecord.FindID(component));
 
             byRecord.Clear(false);
             Assert.NotNull(top.FindRecord(stream.Record.RecordGuid()));
