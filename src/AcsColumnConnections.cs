@@ -104,8 +104,10 @@ namespace BelneLia.Adb.Acs
 			{
 				string unit;
 				object val = Record.ScalarValue(StageGuid, out unit);
-				// Stage is not nullable, so an unset stage, read back as null, throws
-				// NullReferenceException on unboxing. A boxed non-int throws InvalidCastException.
+				// Stage is not nullable, so an unset stage, read back as null, returns
+				// the default int value. A boxed non-int throws InvalidCastException.
+				if (val == null)
+					return default(int);
 				return ((int) val);
 			}
 			set
