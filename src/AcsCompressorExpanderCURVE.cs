@@ -53,8 +53,8 @@ namespace BelneLia.Adb.Acs
 				String status;
 
 				Object o = this.Record.ScalarValue(ActiveGuid, out status);
-				// Throws if the record holds no value, since a null cannot be unboxed to bool.
-				return (bool)o;
+				// A record that holds no value reads as false, since a null cannot be unboxed to bool.
+				return o != null && (bool)o;
 			}
 			set
 			{
