@@ -24,6 +24,8 @@ namespace BelneLia.ABE.ADS.FileHandler
         /// </summary>
         public static readType ReadData = readType.NONE;
 
+        private static readonly object readDataLock = new object();
+
         #region Housekeeping
         /// <summary>
         /// returns the top flowsheet 
@@ -68,6 +70,8 @@ namespace BelneLia.ABE.ADS.FileHandler
 
         internal void readFlowsheetData(IAdbTop top, readType rType)
         {
+            lock (readDataLock)
+            {
             // read all component lists
             readComponentList(top);
 
@@ -80,6 +84,7 @@ namespace BelneLia.ABE.ADS.FileHandler
 
             // Reset to execute full code path in subsequent calls
             ADSData.ReadData = readType.NONE;
+            }
         }
 
         internal void readSafetyNode(IAdbTop top, readType rType)
