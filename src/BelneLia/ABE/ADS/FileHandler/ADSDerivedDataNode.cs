@@ -189,7 +189,7 @@ namespace BelneLia.ABE.ADS.FileHandler
                     var krElement = _parentdoc.CreateNode(XmlNodeType.Element, "KrMethodOrificeSizing", "");
                     parent.AppendChild(krElement);
                     var kr = new AcsSeKrMethodOrificeSizing(_object.Record);
-                    converter = kr.GetConverterByName("AbeAds", "PsvAdsKrMethodOrificeSizin");
+                    converter = kr.GetConverterByName("AbeAds", "PsvAdsKrMethodOrificeSizing");
                     appendData(converter, krElement);
                     kr = null; converter = null;
                     break;
