@@ -103,6 +103,9 @@ namespace BelneLia.Adb.Acs.Tests
             Assert.Equal(new[] { "P1OUT:Outlet" }, names("P1", "outlets"));
             Assert.Null(Datashares.ByName(blocks, "CON"));
             Assert.Equal(4, ((JObject)blocks).Count);
+            hot.MassFlow = null;
+            blocks = ds.ReadFlowsheet()["Blocks"];
+            Assert.Equal(new[] { "HOT:TubeIn", "COLD:ShellIn" }, names("HX", "inlets"));
         }
 
         [Fact]

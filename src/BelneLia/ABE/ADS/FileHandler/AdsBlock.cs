@@ -569,7 +569,7 @@ namespace BelneLia.ABE.ADS.FileHandler
                     {
                         // If no inlet had a temperature above 0, coldMassflow keeps its starting
                         // value of 0, and the match is against zero flow.
-                        if (Math.Abs(outlet.Stream.MassFlow.Value - coldMassflow.Value) < 0.001)
+                        if (coldMassflow != null && Math.Abs(outlet.Stream.MassFlow.Value - coldMassflow.Value) < 0.001)
                         {
                             hotConnid = outlet.Record.RecordGuid();
                         }
