@@ -153,7 +153,7 @@ namespace BelneLia.ABE.ADS.FileHandler
             {"APRstoic", "AbeAdsReactor"},
             {"APRyield", "AbeAdsReactor"},
             {"APRequil", "AbeAdsReactor"},
-            {"APRibbs", "AbeAdsReactor"},
+            {"APRGibbs", "AbeAdsReactor"},
             {"APRCSTR", "AbeAdsCstReactor"},
             {"APRPlug", "AbeAdsPlugFlowReactor"},
             {"APRbatch", "AbeAdsReactor"},
