@@ -54,8 +54,10 @@ namespace BelneLia.Adb.Acs.Tests
 
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
             ds.Top.Save(file);
-            var data = new PelroBex().read(file);
+            var pelro = new PelroBex();
+            var data = pelro.read(file);
             File.Delete(file);
+            Assert.Null(pelro.read(file));
             Assert.Equal(new[] { "FEED", "VAP", "LIQ", "Q1" }, data.GetMainFlowsheet().getStreams().Select(s => s.getName()));
             Assert.Equal(flashGuid, data.GetMainFlowsheet().getBlocks().Single().getGuid());
             var components = new StringBuilder();

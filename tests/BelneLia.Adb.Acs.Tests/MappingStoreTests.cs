@@ -76,6 +76,11 @@ namespace BelneLia.Adb.Acs.Tests
             pelro.storeStreamMapping(sid, "AbeAdsPipingSystem", Mapper(8, "Pipe", "L-2"));
             Assert.Equal(1, ds.TopRecord.AbeStreamTable.Length);
             Assert.Equal("L-2", ds.TopRecord.AbeStreamTable.ValueAt(sid).AbeObjectName);
+            var both = Mapper(8, "Pipe", "L-3");
+            both.addMapdata(9, new ABEObjectinfo { Oid = 9, AbeClass = "Pipe", AbeObjectname = "L-9" });
+            pelro.storeStreamMapping(sid, "AbeAdsPipingSystem", both);
+            pelro.storeStreamMapping(sid, "AbeAdsPipingSystem", both);
+            Assert.Equal(2, ds.TopRecord.AbeStreamTable.Length);
         }
 
         [Fact]

@@ -182,12 +182,12 @@ namespace BelneLia.ABE.ADS.FileHandler
             return Getinfo;
         }
         /// <summary>
-        /// Returns the previous _adsData, possibly null, when the file cannot be opened, because
-        /// the field is not reset first.
+        /// Returns null when the file cannot be opened.
         /// </summary>
         public IADSData read(string file)
         {
             this._adsfile = file;
+            this._adsData = null;
 
             if (this.OpenDatashareFile(file))
             {
@@ -365,8 +365,8 @@ namespace BelneLia.ABE.ADS.FileHandler
             toprec = null;
         }
         /// <summary>
-        /// The stream table is keyed by stream id, so each stream keeps only the row for a matching
-        /// object id and any other object adds another row under the same key.
+        /// The stream table is keyed by stream id, so each object updates its own row under that key
+        /// and an object with no matching row adds another row under the same key.
         /// </summary>
         public void storeStreamMapping(string id, string clsview, IABEObjectMapperdata data)
         {
@@ -386,15 +386,21 @@ namespace BelneLia.ABE.ADS.FileHandler
             toprec.Top = this._top;
             foreach (var info in mapdata)
             {
+                if (info.Value == null)
+                    continue;
                 AcsAbeTableEntry abeentry = null;
-                if ((abeentry = toprec.AbeStreamTable.ValueAt(id)) != null)
+                var matched = false;
+                for (int i = 0; i < toprec.AbeStreamTable.Length && !matched; i++)
                 {
+                    abeentry = toprec.AbeStreamTable.ValueAtLocation(i);
                     // HasValue keeps a row with no object id from counting as a match.
-                    if (abeentry.AbeObjectid == info.Value.Oid && (abeentry.AbeObjectid.HasValue))
-                    {
-                        this.addEntryData(id, abeentry, info.Value);
-                        continue; // Child abeentry has been transferred.
-                    }
+                    matched = abeentry != null && string.Equals(abeentry.SimulatorBlockid, id)
+                        && abeentry.AbeObjectid == info.Value.Oid && (abeentry.AbeObjectid.HasValue);
+                }
+                if (matched)
+                {
+                    this.addEntryData(id, abeentry, info.Value);
+                    continue; // Child abeentry has been transferred.
                 }
                 this.addStreamEntryToDatashare(toprec, acsstream, id, info.Value);
             }
