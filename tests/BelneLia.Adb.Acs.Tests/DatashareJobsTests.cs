@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BelneLia.Adb.Acs.Tests
 {
-    /// <summary>J2-J8: arrays, enumeration, casts and queries, real attributes, notifications, commands, files.</summary>
+    /// <summary>Arrays, enumeration, casts and queries, real attributes, notifications, commands, files.</summary>
     public class DatashareJobsTests
     {
         [Fact]

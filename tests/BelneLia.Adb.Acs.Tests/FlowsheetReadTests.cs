@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BelneLia.Adb.Acs.Tests
 {
-    /// <summary>J9 and J10: a datashare read into the ADS hierarchy and JSON, and the map-status read.</summary>
+    /// <summary>A datashare read into the ADS hierarchy and JSON, and the map-status read.</summary>
     public class FlowsheetReadTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BelneLia.Adb.Acs.Tests
 {
-    /// <summary>J12 and J13: ABE mappings stored into the datashare, and the workspace settings.</summary>
+    /// <summary>ABE mappings stored into the datashare, and the workspace settings.</summary>
     public class MappingStoreTests
     {
         private readonly Datashares ds = new Datashares();

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BelneLia.Adb.Acs.Tests
 {
-    /// <summary>J1: typed record access through every wrapper class.</summary>
+    /// <summary>Typed record access through every wrapper class.</summary>
     public class RecordAccessTests
     {
         private static object SampleOf(Type t)

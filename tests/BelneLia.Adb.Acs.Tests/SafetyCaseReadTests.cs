@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BelneLia.Adb.Acs.Tests
 {
-    /// <summary>J11: a safety case read into its JSON.</summary>
+    /// <summary>A safety case read into its JSON.</summary>
     public class SafetyCaseReadTests
     {
         private readonly Datashares ds = new Datashares();
