@@ -8,7 +8,7 @@ using Xunit;
 namespace BelneLia.Adb.Acs.Tests
 {
     /// <summary>Arrays, enumeration, casts and queries, real attributes, notifications, commands, files.</summary>
-    public class DatashareJobsTests
+    public class DatashareAccessTests
     {
         [Fact]
         public void ValueArrayKeepsIdsAndValuesInOrder()
