@@ -509,15 +509,15 @@ namespace BelneLia.ABE.ADS.FileHandler
         }
 
         /// <summary>
-        /// The inlet with the highest temperature above 0 is taken, despite the "cold" names. Its
+        /// The inlet with the highest temperature above 0 is taken. Its
         /// mass flow is later matched against outlets with a tolerance of 0.001. hotConnid is set
         /// but never used for naming; naming goes only by the shell-side feed and product streams.
         /// </summary>
         private void hxAutoPortMap(AcsBlock block)
         {
-            double? coldTemp = new double?(0);
-            double? coldMassflow = new double?(0);
-            string coldConnid = string.Empty;
+            double? hottestTemp = new double?(0);
+            double? hottestMassflow = new double?(0);
+            string hottestConnid = string.Empty;
             string hotConnid = string.Empty;
             string shellinConnid = string.Empty;
             string shelloutConnid = string.Empty;
@@ -531,10 +531,10 @@ namespace BelneLia.ABE.ADS.FileHandler
                     if (inlet.Stream.Temperature != null)
                     {
                         // These three assignments all repeat the comparison against the old
-                        // coldTemp, so coldTemp must be updated last.
-                        coldMassflow = (coldTemp < inlet.Stream.Temperature) ? inlet.Stream.MassFlow : coldMassflow;
-                        coldConnid = (coldTemp < inlet.Stream.Temperature) ? inlet.Record.RecordGuid() : coldConnid;
-                        coldTemp = (coldTemp < inlet.Stream.Temperature) ? inlet.Stream.Temperature : coldTemp;
+                        // hottestTemp, so hottestTemp must be updated last.
+                        hottestMassflow = (hottestTemp < inlet.Stream.Temperature) ? inlet.Stream.MassFlow : hottestMassflow;
+                        hottestConnid = (hottestTemp < inlet.Stream.Temperature) ? inlet.Record.RecordGuid() : hottestConnid;
+                        hottestTemp = (hottestTemp < inlet.Stream.Temperature) ? inlet.Stream.Temperature : hottestTemp;
                     }
                 }
             }
@@ -567,9 +567,9 @@ namespace BelneLia.ABE.ADS.FileHandler
                 {
                     if (outlet.Stream.MassFlow != null)
                     {
-                        // If no inlet had a temperature above 0, coldMassflow keeps its starting
+                        // If no inlet had a temperature above 0, hottestMassflow keeps its starting
                         // value of 0, and the match is against zero flow.
-                        if (coldMassflow != null && Math.Abs(outlet.Stream.MassFlow.Value - coldMassflow.Value) < 0.001)
+                        if (hottestMassflow != null && Math.Abs(outlet.Stream.MassFlow.Value - hottestMassflow.Value) < 0.001)
                         {
                             hotConnid = outlet.Record.RecordGuid();
                         }
