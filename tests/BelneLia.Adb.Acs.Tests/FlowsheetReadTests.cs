@@ -64,6 +64,11 @@ namespace BelneLia.Adb.Acs.Tests
             data.GetComponentList().getADSHierarchyAsJSON(components);
             var json = JObject.Parse("{" + components.ToString().TrimEnd(',') + "}");
             Assert.Equal(("WATER", "H2O"), ((string)json["Components"]["1"]["compid"], (string)json["Components"]["1"]["compform"]));
+
+            ds.TopRecord.ComponentList = new AcsComponents();
+            components.Clear();
+            pelro.read(ds.Top, readType.READ_DATA).GetComponentList().getADSHierarchyAsJSON(components);
+            Assert.Equal("", components.ToString());
         }
 
         [Fact]

@@ -14,13 +14,12 @@ namespace BelneLia.ABE.ADS.FileHandler
     public class ADSComponents : IADSComponents
     {
         /// <summary>
-        /// Stays null until read finds a component list. Calling getADSHierarchyAsJSON before that
-        /// throws.
+        /// Stays empty until read finds a component list.
         /// </summary>
         private IList<ADSComponent> _components;
         public ADSComponents()
         {
-            _components = null;
+            _components = new List<ADSComponent>();
         }
 
         /// <summary>
@@ -52,7 +51,7 @@ namespace BelneLia.ABE.ADS.FileHandler
         public void read(IAdbTop top)
         {
             AcsTopRecord toprec = new AcsTopRecord(top);
-            if (toprec.ComponentList == null)
+            if (toprec.ComponentList.Record == null)
                 return;
             _components = new List<ADSComponent>();
             for (int i = 0; i < toprec.ComponentList.Components.Length; i++)
