@@ -48,19 +48,16 @@ namespace BelneLia.Adb.Acs
             heatflows = new ValueArray<int, double>() { Guid = heatflowsGuid, Container = this };
         }
         /// <summary>
-        /// Non-nullable unlike the other zones' area: reading a record with no area stored throws
-        /// on the unboxing cast instead of returning null.
+        /// Nullable like the other zones' area, so a record with no area stored reads as null.
         /// </summary>
-        public double area
+        public double? area
         {
             get
             {
                 string unit;
                 var value = Record.ScalarValue(areaGuid, out unit);
-                return (double)value;
+                return (double?)value;
             }
-            // The double is stored boxed, so reading it back as double? elsewhere would still
-            // work.
             set { Record.SetScalarValue(areaGuid, value); }
         }
 

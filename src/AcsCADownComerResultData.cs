@@ -64,18 +64,15 @@ namespace BelneLia.Adb.Acs
 		/// <summary>
 		/// Access to Integer scalar value for EdgeType
 		/// </summary>
-		public int EdgeType
+		public int? EdgeType
 		{
 			get
 			{
 				string cause;
-				// The cast is to non-nullable int. If no EdgeType is stored, unboxing null throws
-				// NullReferenceException, so set EdgeType before reading it. A stored long or
-				// double also throws InvalidCastException.
-				return (int)Record.ScalarValue(EdgeTypeGuid, out cause);
+				// If no EdgeType is stored, this reads null. A stored long or double throws
+				// InvalidCastException.
+				return (int?)Record.ScalarValue(EdgeTypeGuid, out cause);
 			}
-			// The int is boxed and stored. Because the property type is non-nullable, there is no
-			// way to clear the value through it.
 			set { Record.SetScalarValue(EdgeTypeGuid, value); }
 		}
 		#endregion Element - Scalar

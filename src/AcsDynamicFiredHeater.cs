@@ -661,26 +661,19 @@ namespace BelneLia.Adb.Acs
 			}
 		}
 		protected static string ExcessAirGuid = "e74b8da6-9404-4f12-be56-d24907396d64";
-		/// <summary>
-		/// Callers must make sure this value is set before they read it, because the getter has no
-		/// null path.
-		/// </summary>
-		public double ExcessAir
+		public double? ExcessAir
 		{
 			get
 			{	
 				string units;
 				object value = Record.ScalarValue(ExcessAirGuid, out units);
-				// Unlike the other numeric properties, this getter unboxes to a non-nullable
-				// double. If the record holds no value, the unbox throws a NullReferenceException
-				// instead of returning null. It throws an InvalidCastException if the stored value
-				// is boxed as any type other than double.
-				return (double)value;	
+				// Like the other numeric properties, this reads null when the record holds no value.
+				// It throws an InvalidCastException if the stored value is boxed as any type other
+				// than double.
+				return (double?)value;	
 			}
 			set
 			{
-				// The setter boxes a plain double, so this property can never be used to clear the
-				// stored value.
 				Record.SetScalarValue(ExcessAirGuid, value);
 			}
 		}

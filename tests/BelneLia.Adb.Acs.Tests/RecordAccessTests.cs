@@ -24,6 +24,8 @@ namespace BelneLia.Adb.Acs.Tests
         public void EveryWrapperCreatesItsClassAndKeepsWhatItsPropertiesSet()
         {
             var top = new AdbTop();
+            Assert.Equal(new object[] { null, null, null, null }, new object[] { new AcsBlowdownVesselBottomZone(top).area,
+                new AcsCADownComerResultData(top).EdgeType, new AcsDynamicFiredHeater(top).ExcessAir, new AcsPackSectionResultData(top).PackLimitingStage });
             var failures = new List<string>();
             var wrappers = typeof(AcsBase).Assembly.GetTypes()
                 .Where(t => typeof(AcsBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(new[] { typeof(IAdbTop) }) != null);

@@ -461,15 +461,14 @@ public class AcsPackSectionResultData : AcsBase
 	}
 
 	/// <summary>
-	/// Not nullable, unlike the stage numbers: an empty value in the record makes the unboxing cast
-	/// throw instead of giving null.
+	/// Nullable like the stage numbers, so an empty value in the record gives null.
 	/// </summary>
-	public int PackLimitingStage
+	public int? PackLimitingStage
 	{
 		get
 		{
             string unit;
-			return (int) Record.ScalarValue( PackLimitingStageGuid, out unit );
+			return (int?) Record.ScalarValue( PackLimitingStageGuid, out unit );
 		}
 		set
 		{
