@@ -168,9 +168,8 @@ namespace BelneLia.ABE.ADS.FileHandler
                 {
                     scenariomappings = appendNode("ScenarioDeviceMappings", node, true);
                 }
-                // The lookup is repeated so mappings already written by the converter are found.
-                // When the node was just made above, it has no parent array, so the search gives
-                // null and new elements are appended.
+                // The lookup is repeated to get the ScenarioDeviceMappings element, whether the
+                // converter wrote it or it was just made above. New elements go under its Array.
                 var arraynode = findArrayElementNode(allscenarios, scenac, "ScenarioDeviceMappings");
                 // Orifice sizing and line rating are paired by index, so
                 // PipeLineConstraintsDefinitions must be at least as long as
@@ -180,7 +179,7 @@ namespace BelneLia.ABE.ADS.FileHandler
                     var mapnode = findArrayElementNode(arraynode, ndx, "");
                     if (mapnode == null)
                     {
-                        mapnode = addArrayElementNode(scenariomappings, ndx);
+                        mapnode = addArrayElementNode(arraynode.ChildNodes[0], ndx);
                     }
                     var mypipecons = curscen.PrdConstraintsDefinitions.ValueAtLocation(ndx);
                     var myOrifMethod = mypipecons.OrificeSizing;
